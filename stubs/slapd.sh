@@ -43,7 +43,7 @@ sn: Novak
 userPassword: Geslo123
 LDIF
   slapd -f "$dir/slapd.conf" -h "ldap://127.0.0.1:389/ ldaps://127.0.0.1:636/"
-  for i in $(seq 50); do [ -s "$dir/slapd.pid" ] && break; sleep 0.1; done
+  for i in $(seq 50); do (: < /dev/tcp/127.0.0.1/636) 2>/dev/null && break; sleep 0.1; done
   ;;
 stop)
   [ -f "$dir/slapd.pid" ] && kill "$(cat "$dir/slapd.pid")" || true

@@ -1,9 +1,14 @@
 #!/usr/bin/env bash
-# Builds all parts and runs all tests, with the stand-in servers from stubs/ started for them.
+# Builds all parts and runs all tests, with the stand-in servers from stubs/ started for them and
+# a signing certificate in a Mono certificate store of their own.
 set -e
 cd "$(dirname "$0")/.."
 work=$(mktemp -d)
-trap 'stubs/slapd.sh stop "$work/ldap"' EXIT
+export XDG_CONFIG_HOME=$work/config
+trap 'stubs/slapd.sh stop "$work/ldap"; stubs/ujpnet.sh stop "$work/ujpnet"' EXIT
 stubs/slapd.sh start "$work/ldap"
 export LDAPTLS_CACERT=$work/ldap/cert.pem
+export SIGNER_THUMBPRINT=$(stubs/signer.sh "$work/certs")
+export UJP_PASSWORD=geslo123 UJP_URL=https://localhost:18443/b2b/service.svc
+stubs/ujpnet.sh start "$work/ujpnet" 18443 "$UJP_PASSWORD"
 xvfb-run -a dotnet test tests/Tests.csproj

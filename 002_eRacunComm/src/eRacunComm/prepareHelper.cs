@@ -1,7 +1,6 @@
 using eRacunComm.banke;
 using System;
 using System.Collections.Generic;
-using eRacunComm.ujpWsdl;
 using eRacunComm.ujp;
 using eRacunComm.ujpNetService;
 using eRacunComm.comVisible;
