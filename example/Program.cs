@@ -9,6 +9,7 @@ using System.IO.Compression;
 using System.Linq;
 using ADUtilsWrapper;
 using eRacunComm.comVisible;
+using InsuranceCompanyServiceUploader;
 
 static class Program
 {
@@ -24,11 +25,14 @@ static class Program
   Send|SendSigned MSGID RECEIVERBIC SENDERBIC INVOICE.xml [ATTACHMENT...]
   GetInvoicesDelivery MSGID SENDERID RECEIVERID ACCOUNTNO TAXID yyyy-MM-dd
   Commit PACKETID MSGID SENDERID RECEIVERID
-  Logout");
+  Logout
+  SendToInsuranceCompany [THUMBPRINT] BILLING.xml MSGID INSURERID   (no THUMBPRINT: the selection dialog)
+  GetInsuranceCompanyThumbprint");
             return 2;
         }
         I_ADUtilsWrapper ad = new C_ADUtilsWrapper();
         IeRacunCommCom eRacun = new eRacunCommCom();
+        IInsuranceCompanyServiceUploader insurer = new InsuranceCompanyServiceUploader.InsuranceCompanyServiceUploader();
         int rc = 0;
         foreach (string[] a in Split(args))
         {
@@ -84,6 +88,20 @@ static class Program
                     break;
                 case "Logout":
                     Print("Logout", eRacun.Logout());
+                    break;
+                case "SendToInsuranceCompany":
+                case "GetInsuranceCompanyThumbprint":
+                    try
+                    {
+                        Console.WriteLine(a[0] == "GetInsuranceCompanyThumbprint" ? insurer.GetInsuranceCompanyThumbprint()
+                            : a.Length == 5 ? insurer.SendToInsuranceCompany(a[1], File.ReadAllText(a[2]), a[3], int.Parse(a[4]))
+                            : insurer.SendToInsuranceCompany(File.ReadAllText(a[1]), a[2], int.Parse(a[3])));
+                    }
+                    catch (Exception ex)
+                    {
+                        Console.WriteLine(ex.GetType().Name + ": " + ex.Message + (ex.InnerException == null ? "" : " (" + ex.InnerException.Message + ")"));
+                        rc = 1;
+                    }
                     break;
                 default:
                     Console.Error.WriteLine("Unknown job: " + a[0]);

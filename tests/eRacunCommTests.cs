@@ -51,7 +51,7 @@ public class eRacunCommTests
     [Fact]
     public void Login_WithoutThumbprint_UsesTheCertificatePickedInTheDialog()
     {
-        Dialogs.PickCertificate(Thumbprint);
+        Dialogs.Answer(Dialogs.Pick(Thumbprint));
         IeRacunCommResultLogin login = new eRacunCommCom().Login(Password, "", Url);
         Assert.Equal(IeRacunCommExecutionStatus.OK, login.Status);
         Assert.Equal(Thumbprint, login.Thumbprint);

@@ -151,7 +151,8 @@ namespace digitalSignature
         {
             try
             {
-                store.Open(OpenFlags.MaxAllowed);
+                // Mono opens a MaxAllowed store read-only, so ReadWrite is asked for as well.
+                store.Open(OpenFlags.MaxAllowed | OpenFlags.ReadWrite);
                 System.Configuration.Configuration config = null;
                 string certPath = "C:\\";
                 try
