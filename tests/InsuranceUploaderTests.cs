@@ -89,9 +89,6 @@ public class InsuranceUploaderTests
         byte[] zip = PrepareDocumentHelper.MakeZipAttachment(Billing);
         X509Certificate2 cert = StoreCertificate(Thumbprint);
         XmlDocument manifest = PrepareDocumentHelper.GetManifest(ref attachment, ref zip, ref domain, ref msgId, ref cert);
-        XmlNamespaceManager ns = new XmlNamespaceManager(manifest.NameTable);
-        ns.AddNamespace("ds", "http://www.w3.org/2000/09/xmldsig#");
-        manifest.LoadXml(manifest.OuterXml);
         Func<string, string[]> values = tag => manifest.GetElementsByTagName(tag).Cast<XmlNode>().Select(n => n.InnerText).ToArray();
 
         Assert.Equal(new[] { "R-2026-101", "R-2026-102" }, values("Number"));
