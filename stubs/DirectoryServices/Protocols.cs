@@ -35,6 +35,7 @@ namespace System.DirectoryServices.Protocols
     {
         const string libldap = "libldap-2.5.so.0";
         const int LDAP_OPT_PROTOCOL_VERSION = 0x0011;
+        const int LDAP_OPT_RESTART = 0x0009;
 
         [StructLayout(LayoutKind.Sequential)]
         struct berval
@@ -77,6 +78,10 @@ namespace System.DirectoryServices.Protocols
             Check(ldap_initialize(out ld, uri));
             int version = SessionOptions.ProtocolVersion;
             Check(ldap_set_option(ld, LDAP_OPT_PROTOCOL_VERSION, ref version));
+            // Mono's signals interrupt libldap's poll; with RESTART it polls again instead of
+            // reporting "Can't contact LDAP server".
+            int on = 1;
+            Check(ldap_set_option(ld, LDAP_OPT_RESTART, ref on));
 
             byte[] password = Text.Encoding.UTF8.GetBytes(credential.Password ?? "");
             berval cred = new berval { bv_len = (ulong)password.Length, bv_val = Marshal.AllocHGlobal(password.Length + 1) };
