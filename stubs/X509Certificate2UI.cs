@@ -1,6 +1,7 @@
 // Replacement for X509Certificate2UI.SelectFromCollection, which Mono does not implement
 // (NotImplementedException): a small Windows Forms list of the certificates with OK and Cancel,
 // returning the chosen one. Compiled into 002 and 003.
+using System.Threading;
 using System.Windows.Forms;
 
 namespace System.Security.Cryptography.X509Certificates
@@ -18,6 +19,10 @@ namespace System.Security.Cryptography.X509Certificates
         public static X509Certificate2Collection SelectFromCollection(X509Certificate2Collection certificates, string title, string message, X509SelectionFlag selectionFlag)
         {
             X509Certificate2Collection selected = new X509Certificate2Collection();
+            // The first form installs Windows Forms' synchronization context on this thread; it is
+            // put back afterwards, since under Mono the caller's following blocking HTTPS call
+            // would otherwise wait on a message loop that no longer runs.
+            SynchronizationContext callerContext = SynchronizationContext.Current;
             using (Form form = new Form())
             {
                 form.Text = title;
@@ -43,6 +48,7 @@ namespace System.Security.Cryptography.X509Certificates
                     selected.Add(certificates[list.SelectedIndex]);
                 }
             }
+            SynchronizationContext.SetSynchronizationContext(callerContext);
             return selected;
         }
     }

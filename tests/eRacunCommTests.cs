@@ -53,6 +53,7 @@ public class eRacunCommTests
     {
         Dialogs.Answer(Dialogs.Pick(Thumbprint));
         IeRacunCommResultLogin login = new eRacunCommCom().Login(Password, "", Url);
+        Assert.True(login.Details == null, login.Details?[0].Description);
         Assert.Equal(IeRacunCommExecutionStatus.OK, login.Status);
         Assert.Equal(Thumbprint, login.Thumbprint);
     }
