@@ -15,6 +15,6 @@ start)
   cat "$dir/insurer.log"; exit 1
   ;;
 stop)
-  [ -f "$dir/insurer.pid" ] && kill "$(cat "$dir/insurer.pid")" || true
+  pid=$(cat "$dir/insurer.pid" 2>/dev/null) && kill "$pid" && while kill -0 "$pid" 2>/dev/null; do sleep 0.1; done || true
   ;;
 esac

@@ -46,6 +46,6 @@ LDIF
   for i in $(seq 50); do (: < /dev/tcp/127.0.0.1/636) 2>/dev/null && break; sleep 0.1; done
   ;;
 stop)
-  [ -f "$dir/slapd.pid" ] && kill "$(cat "$dir/slapd.pid")" || true
+  pid=$(cat "$dir/slapd.pid" 2>/dev/null) && kill "$pid" && while kill -0 "$pid" 2>/dev/null; do sleep 0.1; done || true
   ;;
 esac

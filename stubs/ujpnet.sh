@@ -22,6 +22,6 @@ start)
   cat "$dir/ujpnet.log"; exit 1
   ;;
 stop)
-  [ -f "$dir/ujpnet.pid" ] && kill "$(cat "$dir/ujpnet.pid")" || true
+  pid=$(cat "$dir/ujpnet.pid" 2>/dev/null) && kill "$pid" && while kill -0 "$pid" 2>/dev/null; do sleep 0.1; done || true
   ;;
 esac

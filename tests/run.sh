@@ -15,4 +15,4 @@ export UJP_PASSWORD=geslo123 UJP_URL=https://localhost:18443/b2b/service.svc
 stubs/ujpnet.sh start "$work/ujpnet" 18443 "$UJP_PASSWORD"
 export INSURER_URL=http://127.0.0.1:18090/
 stubs/insurer.sh start "$work/insurer" 18090
-xvfb-run -a dotnet test tests/Tests.csproj
+xvfb-run -a dotnet test tests/Tests.csproj "$@"
