@@ -85,14 +85,9 @@ static class InsurerStandIn
 
         string documentNumber = manifest.SelectSingleNode("//m:header/m:ClientDocumentNumber", ns).InnerText;
         int invoices = manifest.SelectNodes("//m:body/m:Invoice/m:InvoiceItem", ns).Count;
-        return "<Odgovor><ClientDocumentNumber>" + Escape(documentNumber) + "</ClientDocumentNumber>"
-            + "<Domain>" + Escape(manifest.SelectSingleNode("//m:header/m:Domain", ns).InnerText) + "</Domain>"
+        return "<Odgovor><ClientDocumentNumber>" + System.Security.SecurityElement.Escape(documentNumber) + "</ClientDocumentNumber>"
+            + "<Domain>" + System.Security.SecurityElement.Escape(manifest.SelectSingleNode("//m:header/m:Domain", ns).InnerText) + "</Domain>"
             + "<SteviloRacunov>" + invoices + "</SteviloRacunov><Status>Sprejeto</Status></Odgovor>";
-    }
-
-    static string Escape(string text)
-    {
-        return System.Security.SecurityElement.Escape(text);
     }
 
     /// <summary>
