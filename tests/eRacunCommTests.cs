@@ -66,7 +66,9 @@ public class eRacunCommTests
         XmlDocument doc = new XmlDocument() { PreserveWhitespace = true };
         doc.LoadXml(sign.SignedXML);
         SignedXml signed = new SignedXml(doc);
-        signed.LoadXml((XmlElement)doc.GetElementsByTagName("Signature", SignedXml.XmlDsigNamespaceUrl)[0]);
+        XmlElement signature = (XmlElement)doc.GetElementsByTagName("Signature", SignedXml.XmlDsigNamespaceUrl)[0];
+        signed.LoadXml(signature);
+        Assert.Equal("#" + signature.GetAttribute("Id"), ((XmlElement)doc.GetElementsByTagName("QualifyingProperties", "http://uri.etsi.org/01903/v1.1.1#")[0]).GetAttribute("Target"));
         X509Certificate2 cert = new X509Certificate2(Convert.FromBase64String(doc.GetElementsByTagName("X509Certificate", SignedXml.XmlDsigNamespaceUrl)[0].InnerText));
         Assert.Equal(Thumbprint, cert.Thumbprint);
         Assert.True(signed.CheckSignature(cert, true));

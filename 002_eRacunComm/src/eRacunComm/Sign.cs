@@ -60,6 +60,7 @@ namespace eRacunComm
                 SHA1Managed sha1 = new SHA1Managed();
 
                 XmlElement signature = xd.CreateElement("Signature", cXmlDsig);
+                signature.SetAttribute("Id", "SignatureId");
                 XmlElement keyinfo = xd.CreateElement("KeyInfo", cXmlDsig);
                 XmlElement x509data = xd.CreateElement("X509Data", cXmlDsig);
                 XmlElement x509cert = xd.CreateElement("X509Certificate", cXmlDsig);
@@ -74,8 +75,8 @@ namespace eRacunComm
                 //create QualifyingProperties element
                 //Note: required by ETSI TS 101 903 (XAdES) standard
                 XmlElement qprops = xd.CreateElement("QualifyingProperties", cEtsi);
-                // Target must match the Signature element's Id; this code never sets that Id.
-                qprops.SetAttribute("Target", "SignatureId");
+                // Target refers to the Signature element's Id.
+                qprops.SetAttribute("Target", "#SignatureId");
                 obj.AppendChild(qprops);
 
                 XmlElement SignedProperties = xd.CreateElement("SignedProperties", cEtsi);

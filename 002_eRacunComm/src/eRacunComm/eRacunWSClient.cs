@@ -21,11 +21,13 @@ namespace eRacunComm
 
         public void Dispose()
         {
-            // Closing a faulted channel throws; the ws getter is the only place that replaces a
-            // faulted client.
+            // Closing a faulted channel throws, so a faulted client is aborted instead.
             if (_ws != null)
             {
-                _ws.Close();
+                if (_ws.State == CommunicationState.Faulted)
+                    _ws.Abort();
+                else
+                    _ws.Close();
                 _ws = null;
             }
         }
@@ -89,9 +91,11 @@ namespace eRacunComm
         /// <returns>The session Id</returns>
         public string Login(string password, X509Certificate2 cert)
         {
-            // Every operation assigns the certificate again because the getter may have just
-            // created a new client without one.
-            ws.ClientCredentials.ClientCertificate.Certificate = cert;
+            // Every operation assigns the certificate while the client is not yet opened, because
+            // the getter may have just created a new client without one; once the channel is open
+            // its credentials are read-only.
+            if (ws.State == CommunicationState.Created)
+                ws.ClientCredentials.ClientCertificate.Certificate = cert;
             return ws.Login(password);
         }
 
@@ -102,7 +106,8 @@ namespace eRacunComm
         /// <param name="cert">X509 certificate used for autorization</param>
         public void Logout(string sessionId, X509Certificate2 cert)
         {
-            ws.ClientCredentials.ClientCertificate.Certificate = cert;
+            if (ws.State == CommunicationState.Created)
+                ws.ClientCredentials.ClientCertificate.Certificate = cert;
             ws.Logout(sessionId);
         }
 
@@ -119,7 +124,8 @@ namespace eRacunComm
         {
             IeRacunCommResultSend result = new eRacunCommResultSend();
 
-            ws.ClientCredentials.ClientCertificate.Certificate = cert;
+            if (ws.State == CommunicationState.Created)
+                ws.ClientCredentials.ClientCertificate.Certificate = cert;
 
             Header header = new Header();
             header.SessionId = sessionId;
@@ -171,7 +177,8 @@ namespace eRacunComm
         /// <param name="messageId">The message Id</param>
         public void Commit(string sessionId, X509Certificate2 Cert, string PacketId, string messageId, string senderId, string receiverId)
         {
-            ws.ClientCredentials.ClientCertificate.Certificate = Cert;
+            if (ws.State == CommunicationState.Created)
+                ws.ClientCredentials.ClientCertificate.Certificate = Cert;
 
             Header header = new Header();
             header.SessionId = sessionId;
@@ -198,7 +205,8 @@ namespace eRacunComm
         {
             IeRacunCommResultQuery result = new eRacunCommResultQuery();
 
-            ws.ClientCredentials.ClientCertificate.Certificate = Cert;
+            if (ws.State == CommunicationState.Created)
+                ws.ClientCredentials.ClientCertificate.Certificate = Cert;
 
             Header header = new Header();
             header.SessionId = sessionId;
