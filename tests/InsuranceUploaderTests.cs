@@ -5,8 +5,11 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Numerics;
+using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
+using System.Security.Cryptography.Xml;
 using System.Xml;
+using System.Xml.Linq;
 using XMLUtils;
 using Xunit;
 
@@ -83,7 +86,7 @@ public class InsuranceUploaderTests
     }
 
     [Fact]
-    public void Manifest_CarriesInvoicesPeriodsAmountsAndTheSignersSerial()
+    public void Manifest_CarriesInvoicesPeriodsAmountsAndTheSignersSerial_AndSignsAlsoWhenIndented()
     {
         string attachment = Billing, domain = "b2b.zdravstvena.net", msgId = "MSG-006";
         byte[] zip = PrepareDocumentHelper.MakeZipAttachment(Billing);
@@ -101,5 +104,11 @@ public class InsuranceUploaderTests
         Assert.Equal(new[] { "SI11111111", "SI22222222" }, values("TaxNumber"));
         Assert.Equal(BigInteger.Parse("0" + cert.SerialNumber, NumberStyles.HexNumber).ToString(), values("X509SerialNumber").Single());
         Assert.Null(attachment);
+
+        // Indented, depositorSignature's first child is whitespace; the signature goes into its Signature element.
+        XmlDocument signed = digitalSignature.Signature.MakeSignature(XDocument.Parse(manifest.OuterXml).ToString(), (RSACryptoServiceProvider)cert.PrivateKey);
+        SignedXml check = new SignedXml(signed);
+        check.LoadXml((XmlElement)signed.GetElementsByTagName("Signature", SignedXml.XmlDsigNamespaceUrl)[0]);
+        Assert.True(check.CheckSignature(cert, true));
     }
 }

@@ -413,7 +413,7 @@ namespace XMLUtils
                 byte[] rawCertData = cert.GetRawCertData();
                 string certDigest = Convert.ToBase64String(sha.ComputeHash(rawCertData));
                 string certificate = Convert.ToBase64String(rawCertData);
-                string certIssuerName = cert.IssuerName.Name;
+                string certIssuerName = System.Security.SecurityElement.Escape(cert.IssuerName.Name);
                 // The certificate serial comes as hex; X509SerialNumber carries it as a decimal
                 // integer, hence the conversion.
                 string certSerialNumber = HexToDecimal(cert.SerialNumber);
@@ -421,9 +421,8 @@ namespace XMLUtils
                 root.AppendChild(depositorSignature);
 
 
-                // The signature block is built by string concatenation, so the issuer name and
-                // other values are inserted unescaped; a character like & or < there makes
-                // InnerXml throw.
+                // The signature block is built by string concatenation; the issuer name, the only
+                // value that may hold a character like & or <, is escaped for XML.
                 depositorSignature.InnerXml = "<Signature Id=\"" + signatureId + "\" xmlns=\"http://www.w3.org/2000/09/xmldsig#\">" +
                     "<KeyInfo>" +
                         "<X509Data>" +

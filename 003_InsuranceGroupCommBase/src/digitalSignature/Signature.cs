@@ -200,6 +200,7 @@ namespace digitalSignature
             }
             catch (Exception e1)
             {
+                store.Close();
                 Utils.writeEventLog(e1.Message, System.Diagnostics.EventLogEntryType.Error);
                 throw;
             }
@@ -249,8 +250,8 @@ namespace digitalSignature
             // Each referenced element must carry a matching Id attribute ("header", "body",
             // "AttachmentManifest", "DepositorSignatureSignedProperties"). ComputeSignature throws
             // if one is missing. No enveloped transform is added, so none of these elements may
-            // contain depositorSignature's first child; the insertion after signing would change
-            // its digest.
+            // contain depositorSignature's first child element; the insertion after signing would
+            // change its digest.
             if (xmlDoc == null)
                 throw new ArgumentException("xmlDoc");
             if (Key == null)
@@ -303,9 +304,10 @@ namespace digitalSignature
                 xl2.SetAttribute("Id", "DepositorSignatureValue");
                 // ImportNode is needed because GetXml builds nodes in another document. Inserting
                 // SignatureValue first and then SignedInfo before it gives the order SignedInfo,
-                // SignatureValue. If no depositorSignature element exists, this line throws.
-                xmlDoc.GetElementsByTagName("depositorSignature")[0].FirstChild.InsertBefore(xmlDoc.ImportNode(xl2, true), xmlDoc.GetElementsByTagName("depositorSignature")[0].FirstChild.FirstChild);
-                xmlDoc.GetElementsByTagName("depositorSignature")[0].FirstChild.InsertBefore(xmlDoc.ImportNode(xl, true), xmlDoc.GetElementsByTagName("depositorSignature")[0].FirstChild.FirstChild);
+                // SignatureValue, inside depositorSignature's first child element (whitespace before
+                // it is skipped). If no depositorSignature element exists, this line throws.
+                xmlDoc.GetElementsByTagName("depositorSignature")[0].SelectSingleNode("*").InsertBefore(xmlDoc.ImportNode(xl2, true), xmlDoc.GetElementsByTagName("depositorSignature")[0].SelectSingleNode("*").FirstChild);
+                xmlDoc.GetElementsByTagName("depositorSignature")[0].SelectSingleNode("*").InsertBefore(xmlDoc.ImportNode(xl, true), xmlDoc.GetElementsByTagName("depositorSignature")[0].SelectSingleNode("*").FirstChild);
             }
             catch (Exception e)
             {
