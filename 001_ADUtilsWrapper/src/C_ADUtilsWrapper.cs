@@ -35,6 +35,8 @@ namespace ADUtilsWrapper
             // A null or empty domain becomes an empty connection string; surrounding spaces are
             // removed before the port is appended.
             string connectionString = string.IsNullOrEmpty(domain) ? string.Empty : domain.Trim();
+            // The credential's domain is the name alone, without the port.
+            string credentialDomain = connectionString;
 
             // Append SSL port.
             if (useSSL)
@@ -52,7 +54,7 @@ namespace ADUtilsWrapper
                 using (LdapConnection c = new LdapConnection(connectionString))
                 {
                     // Credentials.
-                    NetworkCredential credential = new NetworkCredential(username, password, connectionString);
+                    NetworkCredential credential = new NetworkCredential(username, password, credentialDomain);
 
                     c.SessionOptions.QueryClientCertificate = delegate (LdapConnection conn, byte[][] trustedCAs)
                     {
