@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Stand-in for the Active Directory server: OpenLDAP slapd on ldap://127.0.0.1:389 and
 # ldaps://127.0.0.1:636 with a self-signed certificate, holding one seeded user.
-#   stubs/slapd.sh start DIR   writes config, certificate (DIR/cert.pem) and data into DIR, starts slapd
+#   stubs/slapd.sh start DIR   writes config, certificate (DIR/cert.pem) and fresh data into DIR, starts slapd
 #   stubs/slapd.sh stop DIR    stops it by its pid (DIR/slapd.pid)
 # The seeded user: DN "cn=janez,dc=example,dc=si", password "Geslo123".
 # libldap trusts the server through the environment: export LDAPTLS_CACERT=DIR/cert.pem
@@ -9,7 +9,7 @@ set -e
 cmd=$1; dir=$(mkdir -p "$2" && cd "$2" && pwd)
 case "$cmd" in
 start)
-  mkdir -p "$dir/data"
+  rm -rf "$dir/data" && mkdir -p "$dir/data"
   host=$(hostname -f 2>/dev/null || hostname)
   openssl req -x509 -newkey rsa:2048 -nodes -days 365 -subj "/CN=localhost" \
     -addext "subjectAltName=DNS:localhost,IP:127.0.0.1,DNS:$host" \
