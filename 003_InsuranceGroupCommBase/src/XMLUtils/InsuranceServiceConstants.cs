@@ -26,7 +26,7 @@ namespace XMLUtils
         Dictionary<string, string> Vzajemna = new Dictionary<string, string>();
         Dictionary<string, string> VzajemnaTest = new Dictionary<string, string>();
         Dictionary<string, string> Generali = new Dictionary<string, string>();
-        Dictionary<string, string> GenetraliTest = new Dictionary<string, string>();
+        Dictionary<string, string> GeneraliTest = new Dictionary<string, string>();
         Dictionary<string, string> Triglav = new Dictionary<string, string>();
         Dictionary<string, string> TriglavTest = new Dictionary<string, string>();
         #endregion
@@ -42,8 +42,8 @@ namespace XMLUtils
             Generali.Add(serviceUrl, "https://b2b.generali.si/ws2/DIService.asmx");
             Generali.Add(domain, "b2b.generali.si");
 
-            GenetraliTest.Add(serviceUrl, "https://b2b-test.generali.si/ws2/DIService.asmx");
-            GenetraliTest.Add(domain, "b2b-test.generali.si");
+            GeneraliTest.Add(serviceUrl, "https://b2b-test.generali.si/ws2/DIService.asmx");
+            GeneraliTest.Add(domain, "b2b-test.generali.si");
 
             Triglav.Add(serviceUrl, "https://b2b.zdravstvena.net/eIzmenjava/Service2.asmx");
             Triglav.Add(domain, "b2b.zdravstvena.net");
@@ -56,7 +56,7 @@ namespace XMLUtils
             ConstantsDictionary.Add(0, Vzajemna);
             ConstantsDictionary.Add(1, VzajemnaTest);
             ConstantsDictionary.Add(2, Generali);
-            ConstantsDictionary.Add(3, GenetraliTest);
+            ConstantsDictionary.Add(3, GeneraliTest);
             ConstantsDictionary.Add(4, Triglav);
             ConstantsDictionary.Add(5, TriglavTest);
         }

@@ -72,49 +72,49 @@ namespace XMLUtils
                 // below ZavObracun; ZavObracun still must exist or SelectNodes throws on null.
                 string xpath = "//default:NazivNaslovPodjetja[default:VrstaPartnerja='II']/default:NazivPartnerja";
                 XmlNodeList nodes = ZavObracun.SelectNodes(xpath, XmlNS);
-                partner.name = nodes[0].InnerText.ToString();
+                partner.name = nodes[0].InnerText;
 
                 xpath = "//default:NazivNaslovPodjetja[default:VrstaPartnerja='II']/default:Ulica";
                 nodes = ZavObracun.SelectNodes(xpath, XmlNS);
-                partner.street = nodes[0].InnerText.ToString();
+                partner.street = nodes[0].InnerText;
 
                 xpath = "//default:NazivNaslovPodjetja[default:VrstaPartnerja='II']/default:PostnaStevilka";
                 nodes = ZavObracun.SelectNodes(xpath, XmlNS);
-                partner.postalCode = nodes[0].InnerText.ToString();
+                partner.postalCode = nodes[0].InnerText;
 
                 xpath = "//default:NazivNaslovPodjetja[default:VrstaPartnerja='II']/default:Kraj";
                 nodes = ZavObracun.SelectNodes(xpath, XmlNS);
-                partner.city = nodes[0].InnerText.ToString();
+                partner.city = nodes[0].InnerText;
 
                 // The positional [1] and [2] rely on the provider's company data coming before the
                 // insurer's; reordering the blocks swaps the identifiers.
                 xpath = "//default:PodatkiPodjetja[1]/default:ReferencniPodatkiPodjetja[default:VrstaPodatkaPodjetja='IT']/default:PodatekPodjetja";
                 nodes = ZavObracun.SelectNodes(xpath, XmlNS);
-                partner.bpiZd = nodes[0].InnerText.ToString();
+                partner.bpiZd = nodes[0].InnerText;
 
                 xpath = "//default:ReferencniPodatkiPodjetja[default:VrstaPodatkaPodjetja='VA']/default:PodatekPodjetja";
                 nodes = ZavObracun.SelectNodes(xpath, XmlNS);
-                partner.taxNumber = nodes[0].InnerText.ToString();
+                partner.taxNumber = nodes[0].InnerText;
 
                 xpath = "//default:NazivNaslovPodjetja[default:VrstaPartnerja='BY']/default:NazivPartnerja";
                 nodes = ZavObracun.SelectNodes(xpath, XmlNS);
-                insurer.name = nodes[0].InnerText.ToString();
+                insurer.name = nodes[0].InnerText;
 
                 xpath = "//default:NazivNaslovPodjetja[default:VrstaPartnerja='BY']/default:Ulica";
                 nodes = ZavObracun.SelectNodes(xpath, XmlNS);
-                insurer.street = nodes[0].InnerText.ToString();
+                insurer.street = nodes[0].InnerText;
 
                 xpath = "//default:NazivNaslovPodjetja[default:VrstaPartnerja='BY']/default:PostnaStevilka";
                 nodes = ZavObracun.SelectNodes(xpath, XmlNS);
-                insurer.postalCode = nodes[0].InnerText.ToString();
+                insurer.postalCode = nodes[0].InnerText;
 
                 xpath = "//default:NazivNaslovPodjetja[default:VrstaPartnerja='BY']/default:Kraj";
                 nodes = ZavObracun.SelectNodes(xpath, XmlNS);
-                insurer.city = nodes[0].InnerText.ToString();
+                insurer.city = nodes[0].InnerText;
 
                 xpath = "//default:PodatkiPodjetja[2]/default:ReferencniPodatkiPodjetja[default:VrstaPodatkaPodjetja='VA']/default:PodatekPodjetja";
                 nodes = ZavObracun.SelectNodes(xpath, XmlNS);
-                insurer.taxNumber = nodes[0].InnerText.ToString();
+                insurer.taxNumber = nodes[0].InnerText;
 
                 xpath = "//default:Racun";
                 billingNodes = ZavObracun.SelectNodes(xpath, XmlNS);
@@ -136,9 +136,7 @@ namespace XMLUtils
         private static string HexToDecimal(string hex)
         {
             List<int> decimals = new List<int> { 0 };
-            string hexString = hex;
-
-            foreach (char hexChar in hexString)
+            foreach (char hexChar in hex)
             {
                 int value = Convert.ToInt32(hexChar.ToString(), 16);
 
@@ -160,10 +158,7 @@ namespace XMLUtils
             }
 
             // Digits are stored least significant first, so they are reversed for output.
-            var reversedDecimals = decimals.Select(d => (char)('0' + d)).Reverse();
-            string decimalString = new string(reversedDecimals.ToArray());
-
-            return decimalString;
+            return new string(decimals.Select(d => (char)('0' + d)).Reverse().ToArray());
         }
 
         /// <summary>
@@ -186,134 +181,134 @@ namespace XMLUtils
                 string digestMethodUrl = "http://www.w3.org/2000/09/xmldsig#sha1";
                 string xmlDsigNamespace = "http://www.w3.org/2000/09/xmldsig#";
                 string zipName = "attachment.zip";
-                XmlDocument DeCAdoc = new XmlDocument();
+                XmlDocument envelopeDoc = new XmlDocument();
 
-                XmlNode declaration = DeCAdoc.CreateXmlDeclaration("1.0", "UTF-8", null);
-                DeCAdoc.AppendChild(declaration);
+                XmlNode declaration = envelopeDoc.CreateXmlDeclaration("1.0", "UTF-8", null);
+                envelopeDoc.AppendChild(declaration);
 
                 // The namespace is set as a literal xmlns attribute while elements are created
                 // without a namespace, so children serialise in that namespace without being
                 // namespace-qualified in the DOM.
-                XmlNode root = DeCAdoc.CreateElement("Envelope");
-                XmlAttribute manifestNamespaceAttribute = DeCAdoc.CreateAttribute("xmlns");
-                manifestNamespaceAttribute.Value = "http://www.zav-zdruzenje.si/pzz_sheme/DocZavObracun_1";
-                root.Attributes.Append(manifestNamespaceAttribute);
-                DeCAdoc.AppendChild(root);
+                XmlNode root = envelopeDoc.CreateElement("Envelope");
+                XmlAttribute envelopeNamespaceAttribute = envelopeDoc.CreateAttribute("xmlns");
+                envelopeNamespaceAttribute.Value = "http://www.zav-zdruzenje.si/pzz_sheme/DocZavObracun_1";
+                root.Attributes.Append(envelopeNamespaceAttribute);
+                envelopeDoc.AppendChild(root);
 
-                XmlNode header = DeCAdoc.CreateElement("header");
-                XmlAttribute headerId = DeCAdoc.CreateAttribute("Id");
+                XmlNode header = envelopeDoc.CreateElement("header");
+                XmlAttribute headerId = envelopeDoc.CreateAttribute("Id");
                 headerId.Value = "header";
                 header.Attributes.Append(headerId);
                 root.AppendChild(header);
 
-                XmlNode domainElement = DeCAdoc.CreateElement("Domain");
-                domainElement.AppendChild(DeCAdoc.CreateTextNode(domain));
+                XmlNode domainElement = envelopeDoc.CreateElement("Domain");
+                domainElement.AppendChild(envelopeDoc.CreateTextNode(domain));
                 header.AppendChild(domainElement);
 
-                XmlNode clientDocumentNumber = DeCAdoc.CreateElement("ClientDocumentNumber");
-                clientDocumentNumber.AppendChild(DeCAdoc.CreateTextNode(msgCtrlId));
+                XmlNode clientDocumentNumber = envelopeDoc.CreateElement("ClientDocumentNumber");
+                clientDocumentNumber.AppendChild(envelopeDoc.CreateTextNode(msgCtrlId));
                 header.AppendChild(clientDocumentNumber);
 
                 // One SHA-1 instance hashes both the zip and the certificate; the algorithm must
                 // match the sha1 URIs written into DigestMethod.
                 SHA1Managed sha = new SHA1Managed();
 
-                XmlNode attachedFile = DeCAdoc.CreateElement("attachedFile");
+                XmlNode attachedFile = envelopeDoc.CreateElement("attachedFile");
                 root.AppendChild(attachedFile);
 
-                XmlNode manifest = DeCAdoc.CreateElement("Manifest");
-                XmlAttribute manifestIdAttribute = DeCAdoc.CreateAttribute("Id");
+                XmlNode manifest = envelopeDoc.CreateElement("Manifest");
+                XmlAttribute manifestIdAttribute = envelopeDoc.CreateAttribute("Id");
                 manifestIdAttribute.Value = "AttachmentManifest";
                 manifest.Attributes.Append(manifestIdAttribute);
-                XmlAttribute manifestNamespaceAttribute2 = DeCAdoc.CreateAttribute("xmlns");
-                manifestNamespaceAttribute2.Value = xmlDsigNamespace;
-                manifest.Attributes.Append(manifestNamespaceAttribute2);
+                XmlAttribute manifestNamespaceAttribute = envelopeDoc.CreateAttribute("xmlns");
+                manifestNamespaceAttribute.Value = xmlDsigNamespace;
+                manifest.Attributes.Append(manifestNamespaceAttribute);
                 attachedFile.AppendChild(manifest);
 
-                XmlNode reference = DeCAdoc.CreateElement("Reference");
-                XmlAttribute referenceUriAttribute = DeCAdoc.CreateAttribute("URI");
+                XmlNode reference = envelopeDoc.CreateElement("Reference");
+                XmlAttribute referenceUriAttribute = envelopeDoc.CreateAttribute("URI");
                 // The reference names the zip by file name; it and the ObjectReference in the
                 // signature properties must equal zipName.
                 referenceUriAttribute.Value = zipName;
                 reference.Attributes.Append(referenceUriAttribute);
                 manifest.AppendChild(reference);
 
-                XmlNode digestMethod = DeCAdoc.CreateElement("DigestMethod");
-                XmlAttribute digestMethodAlgorithmAttribute = DeCAdoc.CreateAttribute("Algorithm");
+                XmlNode digestMethod = envelopeDoc.CreateElement("DigestMethod");
+                XmlAttribute digestMethodAlgorithmAttribute = envelopeDoc.CreateAttribute("Algorithm");
                 digestMethodAlgorithmAttribute.Value = digestMethodUrl;
                 digestMethod.Attributes.Append(digestMethodAlgorithmAttribute);
                 reference.AppendChild(digestMethod);
 
-                XmlNode digestValue = DeCAdoc.CreateElement("DigestValue");
+                XmlNode digestValue = envelopeDoc.CreateElement("DigestValue");
                 // The digest is over the exact zip bytes, so the same array must be the one sent;
                 // re-zipping changes the bytes and breaks the match.
                 string digestValue_data = System.Convert.ToBase64String(sha.ComputeHash(zipAttachment));
 
-                digestValue.AppendChild(DeCAdoc.CreateTextNode(digestValue_data));
+                digestValue.AppendChild(envelopeDoc.CreateTextNode(digestValue_data));
                 reference.AppendChild(digestValue);
 
-                XmlNode body = DeCAdoc.CreateElement("body");
-                XmlAttribute attExpressionAttribute = DeCAdoc.CreateAttribute("Id");
-                attExpressionAttribute.Value = "body";
-                body.Attributes.Append(attExpressionAttribute);
+                XmlNode body = envelopeDoc.CreateElement("body");
+                XmlAttribute bodyIdAttribute = envelopeDoc.CreateAttribute("Id");
+                bodyIdAttribute.Value = "body";
+                body.Attributes.Append(bodyIdAttribute);
                 root.AppendChild(body);
 
-                XmlNode invoice = DeCAdoc.CreateElement("Invoice");
+                XmlNode invoice = envelopeDoc.CreateElement("Invoice");
                 body.AppendChild(invoice);
 
-                XmlNode partnerElement = DeCAdoc.CreateElement("Partner");
+                XmlNode partnerElement = envelopeDoc.CreateElement("Partner");
                 invoice.AppendChild(partnerElement);
 
-                XmlNode partnerTaxNumber = DeCAdoc.CreateElement("TaxNumber");
-                partnerTaxNumber.AppendChild(DeCAdoc.CreateTextNode(partner.taxNumber));
+                XmlNode partnerTaxNumber = envelopeDoc.CreateElement("TaxNumber");
+                partnerTaxNumber.AppendChild(envelopeDoc.CreateTextNode(partner.taxNumber));
                 partnerElement.AppendChild(partnerTaxNumber);
 
-                XmlNode partnerBpiZd = DeCAdoc.CreateElement("BPIZD");
-                partnerBpiZd.AppendChild(DeCAdoc.CreateTextNode(partner.bpiZd));
+                XmlNode partnerBpiZd = envelopeDoc.CreateElement("BPIZD");
+                partnerBpiZd.AppendChild(envelopeDoc.CreateTextNode(partner.bpiZd));
                 partnerElement.AppendChild(partnerBpiZd);
 
-                XmlNode partnerName = DeCAdoc.CreateElement("Name");
-                partnerName.AppendChild(DeCAdoc.CreateTextNode(partner.name));
+                XmlNode partnerName = envelopeDoc.CreateElement("Name");
+                partnerName.AppendChild(envelopeDoc.CreateTextNode(partner.name));
                 partnerElement.AppendChild(partnerName);
 
-                XmlNode partnerAddress = DeCAdoc.CreateElement("Address");
-                partnerAddress.AppendChild(DeCAdoc.CreateTextNode(partner.street));
+                XmlNode partnerAddress = envelopeDoc.CreateElement("Address");
+                partnerAddress.AppendChild(envelopeDoc.CreateTextNode(partner.street));
                 partnerElement.AppendChild(partnerAddress);
 
-                XmlNode partnerPostCode = DeCAdoc.CreateElement("PostCode");
-                partnerPostCode.AppendChild(DeCAdoc.CreateTextNode(partner.postalCode));
+                XmlNode partnerPostCode = envelopeDoc.CreateElement("PostCode");
+                partnerPostCode.AppendChild(envelopeDoc.CreateTextNode(partner.postalCode));
                 partnerElement.AppendChild(partnerPostCode);
 
-                XmlNode partnerCity = DeCAdoc.CreateElement("City");
-                partnerCity.AppendChild(DeCAdoc.CreateTextNode(partner.city));
+                XmlNode partnerCity = envelopeDoc.CreateElement("City");
+                partnerCity.AppendChild(envelopeDoc.CreateTextNode(partner.city));
                 partnerElement.AppendChild(partnerCity);
 
-                XmlNode insurerElement = DeCAdoc.CreateElement("Insurer");
+                XmlNode insurerElement = envelopeDoc.CreateElement("Insurer");
                 invoice.AppendChild(insurerElement);
 
-                XmlNode insurerTaxNumber = DeCAdoc.CreateElement("TaxNumber");
-                insurerTaxNumber.AppendChild(DeCAdoc.CreateTextNode(insurer.taxNumber));
+                XmlNode insurerTaxNumber = envelopeDoc.CreateElement("TaxNumber");
+                insurerTaxNumber.AppendChild(envelopeDoc.CreateTextNode(insurer.taxNumber));
                 insurerElement.AppendChild(insurerTaxNumber);
 
-                XmlNode insurerName = DeCAdoc.CreateElement("Name");
-                insurerName.AppendChild(DeCAdoc.CreateTextNode(insurer.name));
+                XmlNode insurerName = envelopeDoc.CreateElement("Name");
+                insurerName.AppendChild(envelopeDoc.CreateTextNode(insurer.name));
                 insurerElement.AppendChild(insurerName);
 
-                XmlNode insurerAddress = DeCAdoc.CreateElement("Address");
-                insurerAddress.AppendChild(DeCAdoc.CreateTextNode(insurer.street));
+                XmlNode insurerAddress = envelopeDoc.CreateElement("Address");
+                insurerAddress.AppendChild(envelopeDoc.CreateTextNode(insurer.street));
                 insurerElement.AppendChild(insurerAddress);
 
-                XmlNode insurerPostCode = DeCAdoc.CreateElement("PostCode");
-                insurerPostCode.AppendChild(DeCAdoc.CreateTextNode(insurer.postalCode));
+                XmlNode insurerPostCode = envelopeDoc.CreateElement("PostCode");
+                insurerPostCode.AppendChild(envelopeDoc.CreateTextNode(insurer.postalCode));
                 insurerElement.AppendChild(insurerPostCode);
 
-                XmlNode insurerCity = DeCAdoc.CreateElement("City");
-                insurerCity.AppendChild(DeCAdoc.CreateTextNode(insurer.city));
+                XmlNode insurerCity = envelopeDoc.CreateElement("City");
+                insurerCity.AppendChild(envelopeDoc.CreateTextNode(insurer.city));
                 insurerElement.AppendChild(insurerCity);
 
                 for (int i = 0; i < billingNodes.Count; i++)
                 {
-                    XmlNode invoiceItemElement = DeCAdoc.CreateElement("InvoiceItem");
+                    XmlNode invoiceItemElement = envelopeDoc.CreateElement("InvoiceItem");
                     invoice.AppendChild(invoiceItemElement);
 
                     // Takes the first GlavaRacuna; the indexer lookups below use no namespace
@@ -321,14 +316,14 @@ namespace XMLUtils
                     // namespace.
                     var billingGlava = billingNodes[i].SelectNodes("default:GlavaRacuna", XmlNS)[0];
 
-                    string numberValue = billingGlava["StevilkaRacuna"].InnerText.ToString();
-                    XmlNode numberElement = DeCAdoc.CreateElement("Number");
-                    numberElement.AppendChild(DeCAdoc.CreateTextNode(numberValue));
+                    string numberValue = billingGlava["StevilkaRacuna"].InnerText;
+                    XmlNode numberElement = envelopeDoc.CreateElement("Number");
+                    numberElement.AppendChild(envelopeDoc.CreateTextNode(numberValue));
                     invoiceItemElement.AppendChild(numberElement);
 
-                    string typeValue = billingGlava["VrstaRacuna"].InnerText.ToString();
-                    XmlNode typeElement = DeCAdoc.CreateElement("Type");
-                    typeElement.AppendChild(DeCAdoc.CreateTextNode(typeValue));
+                    string typeValue = billingGlava["VrstaRacuna"].InnerText;
+                    XmlNode typeElement = envelopeDoc.CreateElement("Type");
+                    typeElement.AppendChild(envelopeDoc.CreateTextNode(typeValue));
                     invoiceItemElement.AppendChild(typeElement);
 
                     var billingDatumi = billingNodes[i].SelectNodes("default:DatumiRacuna", XmlNS);
@@ -342,33 +337,33 @@ namespace XMLUtils
                     {
                         var billingDatum = billingDatumi[j];
 
-                        string type = billingDatum["VrstaDatuma"].InnerText.ToString();
-                        string value = billingDatum["DatumRacuna"].InnerText.ToString();
+                        string type = billingDatum["VrstaDatuma"].InnerText;
+                        string value = billingDatum["DatumRacuna"].InnerText;
 
                         if (type == "137")
                         {
-                            XmlNode dateElement = DeCAdoc.CreateElement("Date");
-                            dateElement.AppendChild(DeCAdoc.CreateTextNode(value));
+                            XmlNode dateElement = envelopeDoc.CreateElement("Date");
+                            dateElement.AppendChild(envelopeDoc.CreateTextNode(value));
                             invoiceItemElement.AppendChild(dateElement);
                         }
                         else if (type == "263" && firstFlag == true)
                         {
-                            XmlNode periodStartDaetElement = DeCAdoc.CreateElement("PeriodStartDate");
-                            periodStartDaetElement.AppendChild(DeCAdoc.CreateTextNode(value));
-                            invoiceItemElement.AppendChild(periodStartDaetElement);
+                            XmlNode periodStartDateElement = envelopeDoc.CreateElement("PeriodStartDate");
+                            periodStartDateElement.AppendChild(envelopeDoc.CreateTextNode(value));
+                            invoiceItemElement.AppendChild(periodStartDateElement);
                             firstFlag = false;
                         }
                         else if (type == "263" && firstFlag == false)
                         {
-                            XmlNode periodEndDaetElement = DeCAdoc.CreateElement("PeriodEndDate");
-                            periodEndDaetElement.AppendChild(DeCAdoc.CreateTextNode(value));
-                            invoiceItemElement.AppendChild(periodEndDaetElement);
+                            XmlNode periodEndDateElement = envelopeDoc.CreateElement("PeriodEndDate");
+                            periodEndDateElement.AppendChild(envelopeDoc.CreateTextNode(value));
+                            invoiceItemElement.AppendChild(periodEndDateElement);
                         }
                     }
 
                     var billingZneski = billingNodes[i].SelectNodes("default:PovzetekZneskovRacuna/default:ZneskiRacuna", XmlNS);
 
-                    bool finalAmountExsist = false;
+                    bool finalAmountExists = false;
                     var ZnesekRacunaLastValue = "";
 
                     // Type 9 amounts are written as AmountWithDdv and the last one is remembered;
@@ -377,32 +372,32 @@ namespace XMLUtils
                     {
                         var billingZnesek = billingZneski[j];
 
-                        string type = billingZnesek["VrstaZneska"].InnerText.ToString();
-                        string value = billingZnesek["ZnesekRacuna"].InnerText.ToString();
+                        string type = billingZnesek["VrstaZneska"].InnerText;
+                        string value = billingZnesek["ZnesekRacuna"].InnerText;
 
                         if (type == "9")
                         {
-                            XmlNode dateElement = DeCAdoc.CreateElement("AmountWithDdv");
-                            dateElement.AppendChild(DeCAdoc.CreateTextNode(value));
-                            invoiceItemElement.AppendChild(dateElement);
+                            XmlNode amountWithDdvElement = envelopeDoc.CreateElement("AmountWithDdv");
+                            amountWithDdvElement.AppendChild(envelopeDoc.CreateTextNode(value));
+                            invoiceItemElement.AppendChild(amountWithDdvElement);
 
                             ZnesekRacunaLastValue = value;
                         }
                         else if (type == "86")
                         {
-                            XmlNode periodStartDaetElement = DeCAdoc.CreateElement("FinalAmount");
-                            periodStartDaetElement.AppendChild(DeCAdoc.CreateTextNode(value));
-                            invoiceItemElement.AppendChild(periodStartDaetElement);
-                            finalAmountExsist = true;
+                            XmlNode finalAmountElement = envelopeDoc.CreateElement("FinalAmount");
+                            finalAmountElement.AppendChild(envelopeDoc.CreateTextNode(value));
+                            invoiceItemElement.AppendChild(finalAmountElement);
+                            finalAmountExists = true;
                         }
                     }
                     // Without a type 86 amount, FinalAmount falls back to the last type 9 value,
                     // or an empty string if there was none, so every item carries FinalAmount.
-                    if (finalAmountExsist == false)
+                    if (finalAmountExists == false)
                     {
-                        XmlNode periodStartDaetElement = DeCAdoc.CreateElement("FinalAmount");
-                        periodStartDaetElement.AppendChild(DeCAdoc.CreateTextNode(ZnesekRacunaLastValue));
-                        invoiceItemElement.AppendChild(periodStartDaetElement);
+                        XmlNode finalAmountElement = envelopeDoc.CreateElement("FinalAmount");
+                        finalAmountElement.AppendChild(envelopeDoc.CreateTextNode(ZnesekRacunaLastValue));
+                        invoiceItemElement.AppendChild(finalAmountElement);
                     }
                 }
 
@@ -417,7 +412,7 @@ namespace XMLUtils
                 // The certificate serial comes as hex; X509SerialNumber carries it as a decimal
                 // integer, hence the conversion.
                 string certSerialNumber = HexToDecimal(cert.SerialNumber);
-                XmlElement depositorSignature = DeCAdoc.CreateElement("depositorSignature", DeCAdoc.NamespaceURI);
+                XmlElement depositorSignature = envelopeDoc.CreateElement("depositorSignature", envelopeDoc.NamespaceURI);
                 root.AppendChild(depositorSignature);
 
 
@@ -460,7 +455,7 @@ namespace XMLUtils
                 "</Object>" +
                 "</Signature>";
 
-                return DeCAdoc;
+                return envelopeDoc;
             }
             catch (Exception ex)
             {

@@ -21,11 +21,11 @@ namespace digitalSignature
             X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
             // OpenExistingOnly throws if the store does not exist rather than creating it.
             store.Open(OpenFlags.OpenExistingOnly);
-            X509Certificate2Collection cert = store.Certificates.Find(X509FindType.FindByThumbprint, thumbprint, false);
+            X509Certificate2Collection collection = store.Certificates.Find(X509FindType.FindByThumbprint, thumbprint, false);
             store.Close();
-            if (cert.Count != 0)
+            if (collection.Count != 0)
             {
-                return (X509Certificate2)cert[0];
+                return collection[0];
             }
             else
             {
@@ -39,14 +39,8 @@ namespace digitalSignature
         /// </summary>
         public static string GetCertificateThumbPrint()
         {
-            try
-            {
-                X509Certificate2 cert = GetCertificate();
-                return cert.Thumbprint;
-            }
-            finally
-            {
-            }
+            X509Certificate2 cert = GetCertificate();
+            return cert.Thumbprint;
         }
 
         /// <summary>
@@ -139,7 +133,7 @@ namespace digitalSignature
         private static void GetCollection(ref X509Certificate2Collection collection, ref X509Store store)
         {
             store.Open(OpenFlags.MaxAllowed);
-            collection = (X509Certificate2Collection)store.Certificates.Find(X509FindType.FindByTimeValid, DateTime.Now, true);
+            collection = store.Certificates.Find(X509FindType.FindByTimeValid, DateTime.Now, true);
             store.Close();
         }
 
@@ -267,26 +261,26 @@ namespace digitalSignature
                     signedXml.SigningKey = Key;
 
                     // Create a reference for header, set the URI to the Id of the header element
-                    System.Security.Cryptography.Xml.Reference reference = new System.Security.Cryptography.Xml.Reference();
-                    reference.Uri = "#header";
+                    System.Security.Cryptography.Xml.Reference headerReference = new System.Security.Cryptography.Xml.Reference();
+                    headerReference.Uri = "#header";
                     // References enter SignedInfo in the order they are added, so reordering them
                     // changes the SignedInfo a verifier receives.
-                    signedXml.AddReference(reference);
+                    signedXml.AddReference(headerReference);
 
                     // Create a reference for body, set the URI to the Id of the body element
-                    System.Security.Cryptography.Xml.Reference reference2 = new System.Security.Cryptography.Xml.Reference();
-                    reference2.Uri = "#body";
-                    signedXml.AddReference(reference2);
+                    System.Security.Cryptography.Xml.Reference bodyReference = new System.Security.Cryptography.Xml.Reference();
+                    bodyReference.Uri = "#body";
+                    signedXml.AddReference(bodyReference);
 
-                    System.Security.Cryptography.Xml.Reference reference4 = new System.Security.Cryptography.Xml.Reference();
-                    reference4.Uri = "#AttachmentManifest";
-                    signedXml.AddReference(reference4);
+                    System.Security.Cryptography.Xml.Reference manifestReference = new System.Security.Cryptography.Xml.Reference();
+                    manifestReference.Uri = "#AttachmentManifest";
+                    signedXml.AddReference(manifestReference);
 
                     // Create a reference for ds:SignedProperties and set the URI of the reference
-                    System.Security.Cryptography.Xml.Reference reference3 = new System.Security.Cryptography.Xml.Reference();
-                    reference3.Uri = "#DepositorSignatureSignedProperties";
+                    System.Security.Cryptography.Xml.Reference signedPropertiesReference = new System.Security.Cryptography.Xml.Reference();
+                    signedPropertiesReference.Uri = "#DepositorSignatureSignedProperties";
                     // Add the reference to the SignedXml object.
-                    signedXml.AddReference(reference3);
+                    signedXml.AddReference(signedPropertiesReference);
                     // Compute the signature.
                     signedXml.ComputeSignature();
                 }
@@ -297,17 +291,17 @@ namespace digitalSignature
                 }
                 // With no KeyInfo or Object added, FirstChild is SignedInfo and LastChild is
                 // SignatureValue.
-                XmlElement xl = ((XmlElement)signedXml.GetXml().FirstChild);
-                XmlElement xl2 = ((XmlElement)signedXml.GetXml().LastChild);
+                XmlElement signedInfo = (XmlElement)signedXml.GetXml().FirstChild;
+                XmlElement signatureValue = (XmlElement)signedXml.GetXml().LastChild;
                 // SignatureValue lies outside SignedInfo, so adding this Id after signing does not
                 // invalidate the signature.
-                xl2.SetAttribute("Id", "DepositorSignatureValue");
+                signatureValue.SetAttribute("Id", "DepositorSignatureValue");
                 // ImportNode is needed because GetXml builds nodes in another document. Inserting
                 // SignatureValue first and then SignedInfo before it gives the order SignedInfo,
                 // SignatureValue, inside depositorSignature's first child element (whitespace before
                 // it is skipped). If no depositorSignature element exists, this line throws.
-                xmlDoc.GetElementsByTagName("depositorSignature")[0].SelectSingleNode("*").InsertBefore(xmlDoc.ImportNode(xl2, true), xmlDoc.GetElementsByTagName("depositorSignature")[0].SelectSingleNode("*").FirstChild);
-                xmlDoc.GetElementsByTagName("depositorSignature")[0].SelectSingleNode("*").InsertBefore(xmlDoc.ImportNode(xl, true), xmlDoc.GetElementsByTagName("depositorSignature")[0].SelectSingleNode("*").FirstChild);
+                xmlDoc.GetElementsByTagName("depositorSignature")[0].SelectSingleNode("*").InsertBefore(xmlDoc.ImportNode(signatureValue, true), xmlDoc.GetElementsByTagName("depositorSignature")[0].SelectSingleNode("*").FirstChild);
+                xmlDoc.GetElementsByTagName("depositorSignature")[0].SelectSingleNode("*").InsertBefore(xmlDoc.ImportNode(signedInfo, true), xmlDoc.GetElementsByTagName("depositorSignature")[0].SelectSingleNode("*").FirstChild);
             }
             catch (Exception e)
             {
