@@ -53,9 +53,9 @@ namespace eRacunComm
 
             if (response != null)
             {
-                using (MemoryStream msReponse = new MemoryStream())
+                using (MemoryStream msResponse = new MemoryStream())
                 {
-                    using (XmlTextWriter xmlTextWriter = new XmlTextWriter(msReponse, Encoding.UTF8))
+                    using (XmlTextWriter xmlTextWriter = new XmlTextWriter(msResponse, Encoding.UTF8))
                     {
                         XmlSerializer xmlSerializer = new XmlSerializer(response.GetType());
 
@@ -69,8 +69,8 @@ namespace eRacunComm
 
                     // The bytes are read only after the writer is closed, so buffered output is
                     // flushed; UTF8 here emits a BOM, which may lead the returned string.
-                    xml = Encoding.UTF8.GetString(msReponse.ToArray());
-                    msReponse.Close();
+                    xml = Encoding.UTF8.GetString(msResponse.ToArray());
+                    msResponse.Close();
                 }
             }
 

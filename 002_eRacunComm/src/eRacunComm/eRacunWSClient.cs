@@ -148,8 +148,7 @@ namespace eRacunComm
             result.ReceiverId = receiverId;
 
             // Overall status and each detail status are mapped separately through the same helper.
-            IeRacunCommExecutionStatus status = UploadHelper.MapExecutionStatus(statusBody.Status);
-            result.Status = status;
+            result.Status = UploadHelper.MapExecutionStatus(statusBody.Status);
 
             // A null Details array from the service throws NullReferenceException here.
             result.Details = new IeRacunCommResultStatus[statusBody.Details.Length];
@@ -157,11 +156,8 @@ namespace eRacunComm
             {
                 DetailStatus ds = statusBody.Details[i];
 
-                ExecutionStatus es = ds.Status;
-
                 result.Details[i] = new eRacunCommResultStatus();
-                IeRacunCommExecutionStatus eres = UploadHelper.MapExecutionStatus(es);
-                result.Details[i].Status = eres;
+                result.Details[i].Status = UploadHelper.MapExecutionStatus(ds.Status);
                 result.Details[i].Description = ds.Description;
             }
 

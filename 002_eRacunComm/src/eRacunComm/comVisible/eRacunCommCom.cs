@@ -203,7 +203,6 @@ namespace eRacunComm.comVisible
                 int di = 0;
                 foreach (var d in signRes.Details)
                 {
-                    send.Details[di] = new eRacunCommResultStatus();
                     send.Details[di] = d;
                     di++;
                 }
@@ -248,7 +247,6 @@ namespace eRacunComm.comVisible
                 int di = 0;
                 foreach (var d in signRes.Details)
                 {
-                    prepareFile.Details[di] = new eRacunCommResultStatus();
                     prepareFile.Details[di] = d;
                     di++;
                 }
