@@ -418,7 +418,7 @@ namespace XMLUtils
 
                 // The signature block is built by string concatenation; the issuer name, the only
                 // value that may hold a character like & or <, is escaped for XML.
-                depositorSignature.InnerXml = "<Signature Id=\"" + signatureId + "\" xmlns=\"http://www.w3.org/2000/09/xmldsig#\">" +
+                depositorSignature.InnerXml = "<Signature Id=\"" + signatureId + "\" xmlns=\"" + xmlDsigNamespace + "\">" +
                     "<KeyInfo>" +
                         "<X509Data>" +
                             "<X509Certificate>" + certificate + "</X509Certificate>" +
@@ -432,7 +432,7 @@ namespace XMLUtils
                                     "<xds:SigningCertificate>" +
                                     "<xds:Cert>" +
                                         "<xds:CertDigest>" +
-                                            "<xds:DigestMethod Algorithm=\"http://www.w3.org/2000/09/xmldsig#sha1\"/>" +
+                                            "<xds:DigestMethod Algorithm=\"" + digestMethodUrl + "\"/>" +
                                             "<xds:DigestValue>" + certDigest + "</xds:DigestValue>" +
                                         "</xds:CertDigest>" +
                                         "<xds:IssuerSerial>" +
@@ -446,7 +446,7 @@ namespace XMLUtils
                                 "</xds:SignaturePolicyIdentifier>" +
                             "</xds:SignedSignatureProperties>" +
                             "<xds:SignedDataObjectProperties>" +
-                                "<xds:DataObjectFormat ObjectReference=\"attachment.zip\">" +
+                                "<xds:DataObjectFormat ObjectReference=\"" + zipName + "\">" +
                                     "<xds:MimeType>application/x-zip-compressed</xds:MimeType>" +
                                 "</xds:DataObjectFormat>" +
                             "</xds:SignedDataObjectProperties>" +
